@@ -1,5 +1,6 @@
 using MIROREX.Packet20.DataTypes;
 using MIROREX.Packet20.DataTypes.EnumTypes;
+using MIROREX.Packet20.Features;
 using MIROREX.Packet20.Utilites;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -9,8 +10,8 @@ using System.ComponentModel.DataAnnotations;
 namespace MIROREX.Packet20.Messages
 {
     /// <summary>
-    /// The only message here that carries an Action and self-validation. TransactionRelated always
-    /// returns false.
+    /// Reports a connector's status; it carries an Action and checks itself through the data
+    /// annotations.
     /// </summary>
     public class StatusNotificationRequest : IRequest, IValidatable
     {
@@ -26,9 +27,15 @@ namespace MIROREX.Packet20.Messages
         public int ConnectorId { get; set; }
 
         /// <summary>
-        /// Not marked [Required], so validation does not check it.
+        /// Routing name only, left out of the JSON.
         /// </summary>
+        [JsonIgnore]
         public string Action { get; set; }
+
+        public StatusNotificationRequest()
+        {
+            Action = Actions.StatusNotification.ToString();
+        }
 
         /// <summary>
         /// Always false, so this request is never treated as part of a transaction.
