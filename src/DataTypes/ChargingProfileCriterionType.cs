@@ -24,7 +24,7 @@ namespace MIROREX.Packet20.DataTypes
         /// <summary>
         /// Applies the string converter to the list's items.
         /// </summary>
-        [JsonConverter(typeof(StringEnumConverter))]
+        [JsonProperty(ItemConverterType = typeof(StringEnumConverter))]
         public List<EnumTypes.ChargingLimitSourceEnumType> chargingLimitSource { get; set; }
 
 

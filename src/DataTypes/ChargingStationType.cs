@@ -29,9 +29,8 @@ namespace MIROREX.Packet20.DataTypes
         [StringLength(50, MinimumLength = 0)]
         public string FirmwareVersion { get; set; }
         /// <summary>
-        /// StringLength on a non-string property makes validation throw.
+        /// Optional modem identifiers.
         /// </summary>
-        [StringLength(25, MinimumLength = 0)]
         public DataTypes.ModemType Modem { get; set; }
 
 

@@ -19,11 +19,7 @@ namespace MIROREX.Packet20.DataTypes
         [StringLength(36, MinimumLength = 0)]
         public string IdToken { get; set; }
 
-        /// <summary>
-        /// StringLength on an enum property makes validation throw.
-        /// </summary>
         [Required]
-        [StringLength(36, MinimumLength = 0)]
         [JsonConverter(typeof(StringEnumConverter))]
         public EnumTypes.IdTokenEnumType Type { get; set; }
 
