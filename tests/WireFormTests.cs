@@ -192,6 +192,7 @@ namespace MIROREX.Packet20.Tests
                     }
                 }
             }, "TxDefaultProfile", "Recurring", "Daily");
+            Assert.Contains("\"ChargingRateUnit\":\"A\"", JsonConvert.SerializeObject(set));
             Assert.Equal(RecurrencyKindEnumType.Daily, set.ChargingProfile.RecurrencyKind);
             var periods = set.ChargingProfile.ChargingSchedule.ChargingSchedulePeriod;
             Assert.Equal(3600, periods[1].StartPeriod);
@@ -209,6 +210,11 @@ namespace MIROREX.Packet20.Tests
             Assert.Equal(new[] { ChargingLimitSourceEnumType.EMS, ChargingLimitSourceEnumType.SO }, get.ChargingProfile.chargingLimitSource);
             Assert.Equal(GetChargingProfileStatusEnumType.NoProfiles,
                 RoundTrip(new GetChargingProfilesResponse { Status = GetChargingProfileStatusEnumType.NoProfiles }, "NoProfiles").Status);
+            var needs = RoundTrip(new NotifyEVChargingNeedsRequest { EvseId = 1, ChargingNeeds = new ChargingNeedsType { RequestedEnergyTransfer = EnergyTransferModeEnumType.AC_three_phase } },
+                "AC_three_phase");
+            Assert.Equal(EnergyTransferModeEnumType.AC_three_phase, needs.ChargingNeeds.RequestedEnergyTransfer);
+            Assert.Equal("night rate",
+                JsonConvert.DeserializeObject<SalesTariffType>("{\"id\":1,\"salesTariffDescription\":\"night rate\"}").SalesTariffDescription);
             Assert.Equal(NotifyEVChargingNeedsStatusEnumType.Processing,
                 RoundTrip(new NotifyEVChargingNeedsResponse { Status = NotifyEVChargingNeedsStatusEnumType.Processing }, "Processing").Status);
         }
@@ -281,6 +287,7 @@ namespace MIROREX.Packet20.Tests
                 } }
             }, "Alerting", "HardWiredMonitor");
             Assert.Equal(EventNotificationEnumType.HardWiredMonitor, notify.EventData[0].EventNotificationType);
+            Assert.Equal(12, JsonConvert.DeserializeObject<EventDataType>("{\"variableMonitoringId\":12}").VariableMonitoringId);
             Assert.Equal(GenericDeviceModelStatusEnumType.EmptyResultSet,
                 RoundTrip(new GetMonitoringReportResponse { Status = GenericDeviceModelStatusEnumType.EmptyResultSet }, "EmptyResultSet").Status);
         }
@@ -305,11 +312,13 @@ namespace MIROREX.Packet20.Tests
         }
 
         [Fact]
-        public void Validator_AnswersForIdTokensAndStationsWithAModem()
+        public void Validator_AnswersForIdTokensStationsWithAModemAndDisplayContent()
         {
             Assert.True(IsValid(new IdTokenType { IdToken = new string('A', 36), Type = IdTokenEnumType.ISO14443 }));
             Assert.False(IsValid(new IdTokenType { IdToken = new string('A', 37), Type = IdTokenEnumType.ISO14443 }));
             Assert.True(IsValid(new ChargingStationType { Model = "AC-22", VendorName = "Vendor", Modem = new ModemType { Iccid = "8931" } }));
+            Assert.True(IsValid(new MessageContentType { Format = MessageFormatEnumType.UTF8, Content = new string('a', 40) }));
+            Assert.False(IsValid(new MessageContentType { Format = MessageFormatEnumType.UTF8, Content = new string('a', 513) }));
         }
 
         private static bool IsValid(object x)

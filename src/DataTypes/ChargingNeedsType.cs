@@ -11,10 +11,10 @@ namespace MIROREX.Packet20.DataTypes
     public class ChargingNeedsType 
     {
         /// <summary>
-        /// This enum has no StringEnumConverter, so it serializes as a number, unlike most enums
-        /// here.
+        /// The energy transfer mode the vehicle asks for, written by name.
         /// </summary>
         [Required]
+        [JsonConverter(typeof(StringEnumConverter))]
         public EnumTypes.EnergyTransferModeEnumType RequestedEnergyTransfer { get; set; }
         /// <summary>
         /// Serialized through the shared UTC converter.

@@ -22,6 +22,7 @@ namespace MIROREX.Packet20.DataTypes
         public Nullable<Int32> Duration { get; set; }
         //Charging Rate Unit ENumb
         [Required]
+        [JsonConverter(typeof(StringEnumConverter))]
         public EnumTypes.ChargingRateUnitEnumType ChargingRateUnit { get; set; }
         public Nullable<decimal> MinChargingRate { get; set; }
         [Required]

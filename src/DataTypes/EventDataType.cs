@@ -55,10 +55,7 @@ namespace MIROREX.Packet20.DataTypes
         public bool? Cleared { get; set; }
         [StringLength(36, MinimumLength = 0)]
         public string TransactionId { get; set; }
-        /// <summary>
-        /// Use this property name as it stands, since it sets the JSON key.
-        /// </summary>
-        public int? VvariableMonitoringId { get; set; }
+        public int? VariableMonitoringId { get; set; }
         /// <summary>
         /// Serialized by name when present.
         /// </summary>

@@ -19,11 +19,8 @@ namespace MIROREX.Packet20.DataTypes
         public EnumTypes.MessageFormatEnumType Format { get; set; }
         [StringLength(8, MinimumLength = 0)]
         public string Language { get; set; }
-        /// <summary>
-        /// The content is capped at 8 characters, the same as Language.
-        /// </summary>
         [Required]
-        [StringLength(8, MinimumLength = 0)]
+        [StringLength(512, MinimumLength = 0)]
         public string Content { get; set; }
     }
 

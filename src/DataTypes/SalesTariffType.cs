@@ -17,11 +17,8 @@ namespace MIROREX.Packet20.DataTypes
          * */
         [Required]
         public int Id { get; set; }
-        /// <summary>
-        /// Use this property name as it stands, since it sets the JSON key.
-        /// </summary>
         [StringLength(32, MinimumLength = 0)]
-        public string SalseTariffDescription { get; set; }
+        public string SalesTariffDescription { get; set; }
         public int? NumEPriceLevels { get; set; }
         /// <summary>
         /// Required only means non-null; an empty list still passes validation.

@@ -53,10 +53,9 @@ namespace MIROREX.Packet20.Messages.Basic
                 // ContainsKey.
                 requestQueue.Remove(UniqueId);
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                // Rethrowing this way resets the stack trace.
-                throw e;
+                throw;
             }
 
             return request;
