@@ -66,6 +66,10 @@ namespace MIROREX.Packet20.Tests
             Assert.Equal(DataEnumType.Decimal, report.ReportData[0].VariableCharacteristics.DataType);
 
             Assert.Equal(ResetEnumType.OnIdle, RoundTrip(new ResetRequest { Type = ResetEnumType.OnIdle }, "OnIdle").Type);
+            var filtered = RoundTrip(new GetReportRequest { RequestId = 4, ComponentCriteria = new List<ComponentCriterionEnumType> { ComponentCriterionEnumType.Problem } },
+                "ComponentCriteria", "Problem");
+            Assert.Equal(new[] { ComponentCriterionEnumType.Problem }, filtered.ComponentCriteria);
+            Assert.True(IsValid(new GetReportRequest { RequestId = 4 }));
 
             var profile = RoundTrip(new SetNetworkProfileRequest
             {
@@ -217,6 +221,8 @@ namespace MIROREX.Packet20.Tests
                 JsonConvert.DeserializeObject<SalesTariffType>("{\"id\":1,\"salesTariffDescription\":\"night rate\"}").SalesTariffDescription);
             Assert.Equal(NotifyEVChargingNeedsStatusEnumType.Processing,
                 RoundTrip(new NotifyEVChargingNeedsResponse { Status = NotifyEVChargingNeedsStatusEnumType.Processing }, "Processing").Status);
+            Assert.True(IsValid(new DCChargingParametersType { EvMaxCurrent = 125, EvMaxVoltage = 400, EvEnergyCapacity = 60000, StateOfCharge = 40 }));
+            Assert.False(IsValid(new DCChargingParametersType { EvMaxCurrent = 125, EvMaxVoltage = 400, StateOfCharge = 101 }));
         }
 
         [Fact]

@@ -32,11 +32,10 @@ namespace MIROREX.Packet20.DataTypes
         public int EvMaxPower { get; set; }
 
         /// <summary>
-        /// Range 0 to 100 applies only when a value is present; null passes.
+        /// The state-of-charge percentages range 0 to 100 when present; null passes. EvEnergyCapacity is in Wh.
         /// </summary>
         [Range(0, 100)]
         public int? StateOfCharge { get; set; }
-        [Range(0, 100)]
         public int? EvEnergyCapacity { get; set; }
         [Range(0, 100)]
         public int? FullSoC { get; set; }

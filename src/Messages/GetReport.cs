@@ -15,9 +15,8 @@ namespace MIROREX.Packet20.Messages
 
         [Required]
         public int RequestId { get; set; }
-        [Required]
-        [JsonConverter(typeof(StringEnumConverter))]
-        public MonitoringCriterionEnumType MonitoringCriteria { get; set; }
+        [JsonProperty(ItemConverterType = typeof(StringEnumConverter))]
+        public List<ComponentCriterionEnumType> ComponentCriteria { get; set; }
         /// <summary>
         /// A null list means no component filter is applied.
         /// </summary>
