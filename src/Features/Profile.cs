@@ -70,8 +70,7 @@ namespace MIROREX.Packet20.Features
         public bool IsExisted(Actions action)
         {
             // The enum member name must match how it was stored in actions.
-            var act = action.ToString();
-            return actions.Contains(act);
+            return actions.Contains(action.ToString());
         }
     }
 }
