@@ -22,9 +22,9 @@ namespace MIROREX.Packet20.Utilites
             {
                 // The reader's value is cast to DateTime, so this only works when the reader has
                 // already parsed the token as a date.
-                DateTime dttm = ((DateTime)reader.Value).ToLocalTime();
+                DateTime localTime = ((DateTime)reader.Value).ToLocalTime();
                 // Drops the sub-second part, so 10:15:30.987 reads back as 10:15:30.000.
-                returnValue = new DateTime(dttm.Year, dttm.Month, dttm.Day, dttm.TimeOfDay.Hours, dttm.TimeOfDay.Minutes, dttm.TimeOfDay.Seconds, 0);
+                returnValue = new DateTime(localTime.Year, localTime.Month, localTime.Day, localTime.TimeOfDay.Hours, localTime.TimeOfDay.Minutes, localTime.TimeOfDay.Seconds, 0);
             }
             return returnValue;
         }
@@ -33,8 +33,7 @@ namespace MIROREX.Packet20.Utilites
         {
             DateTime dt = (DateTime)value;
             // Example: 2024-03-05 10:15:30.5 UTC is written as "2024-03-05T10:15:30.500Z".
-            string dtcs = dt.ToUniversalTime().ToString("yyyy-MM-ddT") + dt.ToUniversalTime().TimeOfDay.ToString(@"hh\:mm\:ss\.fff") + "Z";
-            writer.WriteValue(dtcs);
+            writer.WriteValue(dt.ToUniversalTime().ToString("yyyy-MM-ddT") + dt.ToUniversalTime().TimeOfDay.ToString(@"hh\:mm\:ss\.fff") + "Z");
         }
     }
 }
